@@ -1,0 +1,6 @@
+using System.Activities;
+
+namespace HelpDeskTicketGeneration.Framework
+{
+    public class ReadConfig : Activity { }
+}

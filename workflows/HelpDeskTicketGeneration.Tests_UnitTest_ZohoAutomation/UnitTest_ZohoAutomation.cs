@@ -1,0 +1,6 @@
+using System.Activities;
+
+namespace HelpDeskTicketGeneration.Tests
+{
+    public class UnitTest_ZohoAutomation : Activity { }
+}

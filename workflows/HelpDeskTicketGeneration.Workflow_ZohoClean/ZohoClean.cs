@@ -1,0 +1,6 @@
+using System.Activities;
+
+namespace HelpDeskTicketGeneration.Workflow
+{
+    public class ZohoClean : Activity { }
+}

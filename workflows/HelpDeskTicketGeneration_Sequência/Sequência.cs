@@ -1,0 +1,6 @@
+using System.Activities;
+
+namespace HelpDeskTicketGeneration
+{
+    public class Sequência : Activity { }
+}
